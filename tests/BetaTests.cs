@@ -9,9 +9,8 @@ namespace Braintree.Tests {
 		static unsafe IBeta? BetaOf (string className)
 		{
 			IntPtr getAnnotation = JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Class"), "getAnnotation", "(Ljava/lang/Class;)Ljava/lang/annotation/Annotation;");
-			JValue* args = stackalloc JValue [1];
-			args [0] = new JValue (JNIEnv.FindClass ("com/belvitia/api/annotations/Beta"));
-			return global::Java.Lang.Object.GetObject<IBeta> (JNIEnv.CallObjectMethod (JNIEnv.FindClass (className), getAnnotation, args), JniHandleOwnership.TransferLocalRef);
+			JValue beta = new JValue (JNIEnv.FindClass ("com/belvitia/api/annotations/Beta"));
+			return Java.Lang.Object.GetObject<IBeta> (JNIEnv.CallObjectMethod (JNIEnv.FindClass (className), getAnnotation, &beta), JniHandleOwnership.TransferLocalRef);
 		}
 
 		[Fact]
@@ -22,17 +21,17 @@ namespace Braintree.Tests {
 			Assert.Equal ("Com.Belvitia.Api.Annotations.IBetaInvoker", beta.GetType ().FullName);
 			Assert.Equal ("com.belvitia.api.annotations.Beta", beta.AnnotationType ().Name);
 			Assert.Equal ("@com.belvitia.api.annotations.Beta()", beta.ToString ());
-			Assert.True (beta.Equals ((global::Java.Lang.Object) BetaOf ("com/belvitia/api/models/ThreeDSecureLookup")!));
-			Assert.False (beta.Equals (Java.New<Configuration> ("com/belvitia/api/models/Configuration")));
+			Assert.True (beta.Equals ((Java.Lang.Object) BetaOf ("com/belvitia/api/models/ThreeDSecureLookup")!));
+			Assert.False (beta.Equals (Jvm.New<Configuration> ("com/belvitia/api/models/Configuration")));
 			Assert.Equal (0, beta.GetHashCode ());
 		}
 
 		[Fact]
 		public void OnlyABetaIsWrappedAsIBeta ()
 		{
-			IntPtr configuration = Java.New ("com/belvitia/api/models/Configuration");
+			IntPtr configuration = Jvm.New ("com/belvitia/api/models/Configuration");
 
-			Assert.Throws<InvalidCastException> (() => global::Java.Lang.Object.GetObject<IBeta> (configuration, JniHandleOwnership.DoNotTransfer));
+			Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IBeta> (configuration, JniHandleOwnership.DoNotTransfer));
 		}
 	}
 }

@@ -9,7 +9,7 @@ namespace Braintree.Tests {
 		[Fact]
 		public void PaymentMethodDeleteExceptionGivesBackItsNonce ()
 		{
-			var nonce = Java.New<PaymentMethodNonce> ("com/belvitia/api/models/PaymentMethodNonce");
+			var nonce = Jvm.New<PaymentMethodNonce> ("com/belvitia/api/models/PaymentMethodNonce");
 			var cause = new PaymentMethodNotAvailableException ("gone");
 
 			var e = new PaymentMethodDeleteException (nonce, cause);

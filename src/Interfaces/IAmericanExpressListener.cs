@@ -1,4 +1,5 @@
 using Android.Runtime;
+using Com.Belvitia.Api.Models;
 using System;
 
 namespace Com.Belvitia.Api.Interfaces {
@@ -10,5 +11,28 @@ namespace Com.Belvitia.Api.Interfaces {
 	    /// </summary>
 	    [Register ("onRewardsBalanceFetched", "(Lcom/belvitia/api/models/AmericanExpressRewardsBalance;)V", "GetOnRewardsBalanceFetched_Lcom_belvitia_api_models_AmericanExpressRewardsBalance_Handler:Com.Belvitia.Api.Interfaces.IAmericanExpressListenerInvoker, braintree")]
 		void OnRewardsBalanceFetched (global::Com.Belvitia.Api.Models.AmericanExpressRewardsBalance? p0);
+	}
+
+	internal class IAmericanExpressListenerInvoker : InterfaceInvoker<IAmericanExpressListener>, IAmericanExpressListener {
+		public IAmericanExpressListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static Delegate? cb_onRewardsBalanceFetched;
+		static Delegate GetOnRewardsBalanceFetched_Lcom_belvitia_api_models_AmericanExpressRewardsBalance_Handler ()
+			=> cb_onRewardsBalanceFetched ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnRewardsBalanceFetched);
+
+		static void n_OnRewardsBalanceFetched (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = GetObject<IAmericanExpressListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnRewardsBalanceFetched (GetObject<AmericanExpressRewardsBalance> (native_p0, JniHandleOwnership.DoNotTransfer));
+		}
+
+		IntPtr id_onRewardsBalanceFetched;
+		public unsafe void OnRewardsBalanceFetched (AmericanExpressRewardsBalance? p0)
+		{
+			if (id_onRewardsBalanceFetched == IntPtr.Zero)
+				id_onRewardsBalanceFetched = JNIEnv.GetMethodID (class_ref, "onRewardsBalanceFetched", "(Lcom/belvitia/api/models/AmericanExpressRewardsBalance;)V");
+			JValue* __args = stackalloc JValue [] { new JValue (p0) };
+			JNIEnv.CallVoidMethod (Handle, id_onRewardsBalanceFetched, __args);
+		}
 	}
 }

@@ -13,7 +13,7 @@ namespace Android.Runtime {
 		[ThreadStatic] static IntPtr env;
 
 		// A JNIEnv pointer is per thread: each new thread is attached to the VM.
-		static IntPtr Env {
+		internal static IntPtr Env {
 			get {
 				if (env == IntPtr.Zero) {
 					lock (typeof (JNIEnv))
@@ -37,7 +37,7 @@ namespace Android.Runtime {
 			var create = (delegate* unmanaged<IntPtr*, IntPtr*, long*, int>) NativeLibrary.GetExport (NativeLibrary.Load (Path.Combine (home, "lib/server/libjvm.so")), "JNI_CreateJavaVM");
 			string classPath = typeof (JNIEnv).Assembly.GetCustomAttributes<AssemblyMetadataAttribute> ().First (a => a.Key == "JavaClassPath").Value!;
 			IntPtr* option = stackalloc IntPtr [2] { Marshal.StringToCoTaskMemUTF8 ("-Djava.class.path=" + classPath), IntPtr.Zero };
-			// JavaVMInitArgs: version JNI 1.8 and one option, the options, ignoreUnrecognized false.
+			// JavaVMInitArgs: JNI 1.8, one option, the options.
 			long* args = stackalloc long [3] { 0x10008 | 1L << 32, (long) option, 0 };
 			IntPtr v, e;
 			if (create (&v, &e, args) != 0)
@@ -46,9 +46,9 @@ namespace Android.Runtime {
 			vm = v;
 		}
 
-		static IntPtr Fn (int index) => (*(IntPtr**) Env) [index];
+		internal static IntPtr Fn (int index) => (*(IntPtr**) Env) [index];
 
-		static byte [] Utf8 (string s) => Encoding.UTF8.GetBytes (s + "\0");
+		internal static byte [] Utf8 (string s) => Encoding.UTF8.GetBytes (s + "\0");
 
 		// A Java exception left pending is cleared and thrown as its managed peer.
 		static T Check<T> (T result)
@@ -61,31 +61,30 @@ namespace Android.Runtime {
 			return result;
 		}
 
-		// Calls JNI function number fn. A jboolean, jint or jlong result comes back in the same register as a
-		// reference, so one pointer type serves each arity.
-		static IntPtr Invoke (int fn, IntPtr a)
+		// JNI function fn; a jboolean, jint or jlong result comes back in a reference's register.
+		internal static IntPtr Invoke (int fn, IntPtr a)
 			=> Check (((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (fn)) (Env, a));
 
-		static IntPtr Invoke (int fn, IntPtr a, IntPtr b)
+		internal static IntPtr Invoke (int fn, IntPtr a, IntPtr b)
 			=> Check (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) Fn (fn)) (Env, a, b));
 
-		static IntPtr Invoke (int fn, IntPtr a, IntPtr b, JValue* parms)
+		internal static IntPtr Invoke (int fn, IntPtr a, IntPtr b, JValue* parms)
 			=> Check (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Fn (fn)) (Env, a, b, parms));
 
 		public static IntPtr FindClass (string classname)
 		{
-			fixed (byte* n = Utf8 (classname.Replace ('.', '/'))) {
-				IntPtr local = Invoke (6, (IntPtr) n);
-				IntPtr global = NewGlobalRef (local);
-				DeleteLocalRef (local);
-				return global;
-			}
+			fixed (byte* n = Utf8 (classname.Replace ('.', '/')))
+				return NewGlobalRef (Invoke (6, (IntPtr) n), JniHandleOwnership.TransferLocalRef);
 		}
 
-		public static IntPtr GetMethodID (IntPtr kls, string name, string signature)
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => MethodID (33, kls, name, signature);
+
+		internal static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => MethodID (113, kls, name, signature);
+
+		static IntPtr MethodID (int fn, IntPtr kls, string name, string signature)
 		{
 			fixed (byte* n = Utf8 (name), s = Utf8 (signature))
-				return Check (((delegate* unmanaged<IntPtr, IntPtr, byte*, byte*, IntPtr>) Fn (33)) (Env, kls, n, s));
+				return Check (((delegate* unmanaged<IntPtr, IntPtr, byte*, byte*, IntPtr>) Fn (fn)) (Env, kls, n, s));
 		}
 
 		public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, JValue* parms) => Invoke (30, jclass, jmethod, parms);
@@ -100,16 +99,21 @@ namespace Android.Runtime {
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => Invoke (21, jobject);
 
+		internal static IntPtr NewGlobalRef (IntPtr jobject, JniHandleOwnership transfer)
+		{
+			IntPtr global = NewGlobalRef (jobject);
+			DeleteRef (jobject, transfer);
+			return global;
+		}
+
 		public static void DeleteGlobalRef (IntPtr jobject) => Invoke (22, jobject);
 
 		public static void DeleteLocalRef (IntPtr jobject) => Invoke (23, jobject);
 
 		internal static void DeleteRef (IntPtr handle, JniHandleOwnership transfer)
 		{
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				DeleteLocalRef (handle);
-			else if (transfer == JniHandleOwnership.TransferGlobalRef)
-				DeleteGlobalRef (handle);
+			if (transfer != JniHandleOwnership.DoNotTransfer)
+				Invoke (transfer == JniHandleOwnership.TransferLocalRef ? 23 : 22, handle);
 		}
 
 		public static bool IsSameObject (IntPtr ref1, IntPtr ref2) => (byte) Invoke (24, ref1, ref2) != 0;

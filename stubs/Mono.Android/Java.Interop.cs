@@ -1,70 +1,33 @@
-// Stand-in for the .NET for Android runtime (Mono.Android): the Java.Interop members that the binding uses.
+// Stand-in for the .NET for Android runtime (Mono.Android): the Java.Interop types that the binding uses.
 using System;
 using Android.Runtime;
 
 namespace Java.Interop {
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method)]
-	public sealed class JavaTypeParametersAttribute : Attribute {
-		public JavaTypeParametersAttribute (string [] typeParameters)
-		{
-			TypeParameters = typeParameters;
-		}
-
-		public string [] TypeParameters { get; }
+	public sealed class JavaTypeParametersAttribute (string [] typeParameters) : Attribute {
 	}
 
-	public readonly struct JniObjectReference {
-		public JniObjectReference (IntPtr handle)
-		{
-			Handle = handle;
-		}
-
-		public IntPtr Handle { get; }
+	public readonly struct JniObjectReference (IntPtr handle) {
+		public IntPtr Handle { get; } = handle;
 	}
 
 	// Laid out as a JValue, so that an argument array passes to JNI as it is.
-	public readonly struct JniArgumentValue {
-		readonly IntPtr l;
-
-		public JniArgumentValue (IntPtr value)
-		{
-			l = value;
-		}
+	public readonly struct JniArgumentValue (IntPtr value) {
+		readonly IntPtr l = value;
 	}
 
-	public class JniPeerMembers {
-		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
-		{
-			JniPeerType = new JniType (jniPeerTypeName);
-			ManagedPeerType = managedPeerType;
-			InstanceMethods = new JniInstanceMethods (JniPeerType);
-		}
-
-		public JniType JniPeerType { get; }
-		public Type ManagedPeerType { get; }
-		public JniInstanceMethods InstanceMethods { get; }
+	public class JniPeerMembers (string jniPeerTypeName, Type managedPeerType) {
+		public JniType JniPeerType { get; } = new JniType (jniPeerTypeName);
+		public Type ManagedPeerType { get; } = managedPeerType;
+		public JniInstanceMethods InstanceMethods => new JniInstanceMethods (JniPeerType);
 	}
 
-	public sealed class JniType {
-		readonly string name;
+	public sealed class JniType (string name) {
 		IntPtr? class_ref;
-
-		public JniType (string name)
-		{
-			this.name = name;
-		}
 
 		public JniObjectReference PeerReference => new JniObjectReference (class_ref ??= JNIEnv.FindClass (name));
 	}
 
-	public sealed unsafe class JniInstanceMethods {
-		readonly JniType type;
-
-		internal JniInstanceMethods (JniType type)
-		{
-			this.type = type;
-		}
-
+	public sealed unsafe class JniInstanceMethods (JniType type) {
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 		{
 			IntPtr c = type.PeerReference.Handle;

@@ -3,33 +3,15 @@ using System;
 using System.Runtime.InteropServices;
 
 namespace Android.Runtime {
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor)]
-	public sealed class RegisterAttribute : Attribute {
-		public RegisterAttribute (string name)
-		{
-			Name = name;
-		}
+	public sealed class RegisterAttribute (string name) : Attribute {
+		public RegisterAttribute (string name, string signature, string connector) : this (name) => Connector = connector;
 
-		public RegisterAttribute (string name, string signature, string connector) : this (name)
-		{
-			Signature = signature;
-			Connector = connector;
-		}
-
-		public string Name { get; }
-		public string? Signature { get; set; }
+		public string Name { get; } = name;
 		public string? Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
 	}
 
-	[AttributeUsage (AttributeTargets.Class)]
-	public sealed class AnnotationAttribute : Attribute {
-		public AnnotationAttribute (string javaName)
-		{
-			JavaName = javaName;
-		}
-
-		public string JavaName { get; }
+	public sealed class AnnotationAttribute (string javaName) : Attribute {
 	}
 
 	public enum JniHandleOwnership {
@@ -48,39 +30,16 @@ namespace Android.Runtime {
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] IntPtr l;
 
-		public JValue (bool value)
-		{
-			this = default;
-			z = value;
-		}
-
-		public JValue (int value)
-		{
-			this = default;
-			i = value;
-		}
-
-		public JValue (IntPtr value)
-		{
-			this = default;
-			l = value;
-		}
-
-		public JValue (IJavaObject? value) : this (value?.Handle ?? IntPtr.Zero)
-		{
-		}
+		public JValue (bool value) => z = value;
+		public JValue (int value) => i = value;
+		public JValue (IntPtr value) => l = value;
+		public JValue (IJavaObject? value) => l = value?.Handle ?? IntPtr.Zero;
 	}
 
 	public static class JNINativeWrapper {
-		public static Delegate CreateDelegate (Delegate dlg)
-		{
-			return dlg;
-		}
+		public static Delegate CreateDelegate (Delegate dlg) => dlg;
 	}
 
-	public class XAPeerMembers : global::Java.Interop.JniPeerMembers {
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType)
-		{
-		}
+	public class XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : global::Java.Interop.JniPeerMembers (jniPeerTypeName, managedPeerType) {
 	}
 }

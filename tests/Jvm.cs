@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Braintree.Tests {
 	// Plays the Java library's part: Java objects made through JNI, as Java code would make them.
-	static unsafe class Java {
+	static unsafe class Jvm {
 		public static IntPtr New (string className, string signature = "()V", params JValue [] args)
 		{
 			IntPtr c = JNIEnv.FindClass (className);
@@ -13,7 +13,7 @@ namespace Braintree.Tests {
 
 		public static T New<T> (string className) where T : class, IJavaObject
 		{
-			return global::Java.Lang.Object.GetObject<T> (New (className), JniHandleOwnership.TransferLocalRef)!;
+			return Java.Lang.Object.GetObject<T> (New (className), JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 }
