@@ -22,7 +22,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_OnRewardsBalanceFetched (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = GetObject<IAmericanExpressListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IAmericanExpressListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnRewardsBalanceFetched (GetObject<AmericanExpressRewardsBalance> (native_p0, JniHandleOwnership.DoNotTransfer));
 		}
 

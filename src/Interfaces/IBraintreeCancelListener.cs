@@ -20,7 +20,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_OnCancel (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = GetObject<IBraintreeCancelListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IBraintreeCancelListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnCancel (p0);
 		}
 

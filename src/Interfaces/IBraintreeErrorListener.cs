@@ -20,7 +20,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_OnError (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = GetObject<IBraintreeErrorListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IBraintreeErrorListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnError (GetObject<global::Java.Lang.Exception> (native_p0, JniHandleOwnership.DoNotTransfer));
 		}
 

@@ -22,7 +22,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_OnBraintreePaymentResult (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = GetObject<IBraintreePaymentResultListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IBraintreePaymentResultListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnBraintreePaymentResult (GetObject<BraintreePaymentResult> (native_p0, JniHandleOwnership.DoNotTransfer));
 		}
 

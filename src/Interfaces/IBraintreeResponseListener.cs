@@ -21,7 +21,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_OnResponse (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = GetObject<IBraintreeResponseListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IBraintreeResponseListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnResponse (GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer));
 		}
 

@@ -22,7 +22,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_OnConfigurationFetched (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = GetObject<IConfigurationListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IConfigurationListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnConfigurationFetched (GetObject<Configuration> (native_p0, JniHandleOwnership.DoNotTransfer));
 		}
 

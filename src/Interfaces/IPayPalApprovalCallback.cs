@@ -27,7 +27,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_OnCancel (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = GetObject<IPayPalApprovalCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IPayPalApprovalCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnCancel ();
 		}
 
@@ -45,7 +45,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_OnComplete (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = GetObject<IPayPalApprovalCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IPayPalApprovalCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnComplete (GetObject<global::Android.Content.Intent> (native_p0, JniHandleOwnership.DoNotTransfer));
 		}
 

@@ -27,7 +27,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_OnLookupFailure (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = GetObject<IPayPalTwoFactorAuthCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IPayPalTwoFactorAuthCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnLookupFailure (GetObject<global::Java.Lang.Exception> (native_p0, JniHandleOwnership.DoNotTransfer));
 		}
 
@@ -46,7 +46,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_OnLookupResult (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = GetObject<IPayPalTwoFactorAuthCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IPayPalTwoFactorAuthCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnLookupResult (GetObject<PaymentMethodNonce> (native_p0, JniHandleOwnership.DoNotTransfer));
 		}
 

@@ -24,7 +24,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_Failure (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = GetObject<IPaymentMethodNonceCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IPaymentMethodNonceCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Failure (GetObject<global::Java.Lang.Exception> (native_p0, JniHandleOwnership.DoNotTransfer));
 		}
 
@@ -43,7 +43,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_Success (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = GetObject<IPaymentMethodNonceCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IPaymentMethodNonceCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Success (GetObject<PaymentMethodNonce> (native_p0, JniHandleOwnership.DoNotTransfer));
 		}
 

@@ -21,7 +21,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_OnPaymentMethodNonceCreated (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = GetObject<IPaymentMethodNonceCreatedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IPaymentMethodNonceCreatedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnPaymentMethodNonceCreated (GetObject<PaymentMethodNonce> (native_p0, JniHandleOwnership.DoNotTransfer));
 		}
 

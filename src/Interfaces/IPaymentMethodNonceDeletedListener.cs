@@ -21,7 +21,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_OnPaymentMethodNonceDeleted (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = GetObject<IPaymentMethodNonceDeletedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IPaymentMethodNonceDeletedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnPaymentMethodNonceDeleted (GetObject<PaymentMethodNonce> (native_p0, JniHandleOwnership.DoNotTransfer));
 		}
 

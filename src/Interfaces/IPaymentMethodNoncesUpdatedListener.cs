@@ -23,7 +23,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_OnPaymentMethodNoncesUpdated (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = GetObject<IPaymentMethodNoncesUpdatedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IPaymentMethodNoncesUpdatedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnPaymentMethodNoncesUpdated (JavaList<PaymentMethodNonce>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer));
 		}
 

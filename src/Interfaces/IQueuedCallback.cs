@@ -27,7 +27,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_Run (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = GetObject<IQueuedCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IQueuedCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Run ();
 		}
 
@@ -45,7 +45,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static bool n_ShouldRun (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = GetObject<IQueuedCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IQueuedCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.ShouldRun ();
 		}
 

@@ -20,7 +20,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_OnLookupComplete (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = GetObject<IThreeDSecureLookupListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IThreeDSecureLookupListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnLookupComplete (GetObject<ThreeDSecureRequest> (native_p0, JniHandleOwnership.DoNotTransfer), GetObject<ThreeDSecureLookup> (native_p1, JniHandleOwnership.DoNotTransfer));
 		}
 

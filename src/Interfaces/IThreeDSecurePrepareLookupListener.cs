@@ -20,7 +20,7 @@ namespace Com.Belvitia.Api.Interfaces {
 
 		static void n_OnPrepareLookupComplete (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = GetObject<IThreeDSecurePrepareLookupListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = GetObject<IThreeDSecurePrepareLookupListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnPrepareLookupComplete (GetObject<ThreeDSecureRequest> (native_p0, JniHandleOwnership.DoNotTransfer), JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer));
 		}
 

@@ -27,8 +27,8 @@ namespace Com.Belvitia.Api.Interfaces
 
 		static void n_OnCapabilitiesFetched (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = GetObject<IUnionPayListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnCapabilitiesFetched (GetObject<UnionPayCapabilities> (native_p0, JniHandleOwnership.DoNotTransfer));
+			var __this = GetObject<IUnionPayListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnCapabilitiesFetched (GetObject<UnionPayCapabilities> (native_p0, JniHandleOwnership.DoNotTransfer)!);
 		}
 
 		IntPtr id_onCapabilitiesFetched;
@@ -46,8 +46,8 @@ namespace Com.Belvitia.Api.Interfaces
 
 		static void n_OnSmsCodeSent (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
 		{
-			var __this = GetObject<IUnionPayListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnSmsCodeSent (JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer), p1);
+			var __this = GetObject<IUnionPayListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnSmsCodeSent (JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!, p1);
 		}
 
 		IntPtr id_onSmsCodeSent;
