@@ -10,7 +10,7 @@ namespace Android.Runtime {
 				return null;
 			IntPtr array = JNIEnv.CallObjectMethod (handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (handle), "toArray", "()[Ljava/lang/Object;"));
 			var items = new List<T> ();
-			for (int i = 0; i < (int) JNIEnv.Invoke (171, array); i++)
+			for (int i = 0, length = (int) JNIEnv.Invoke (171, array); i < length; i++)
 				items.Add ((T) Java.Lang.Object.GetObject (JNIEnv.Invoke (173, array, i), JniHandleOwnership.TransferLocalRef, typeof (T))!);
 			JNIEnv.DeleteRef (handle, transfer);
 			return items;
