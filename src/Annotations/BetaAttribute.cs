@@ -101,7 +101,7 @@ namespace Com.Belvitia.Api.Annotations {
 			// class reference is held.
 			if (id_annotationType == IntPtr.Zero)
 				id_annotationType = JNIEnv.GetMethodID (class_ref, "annotationType", "()Ljava/lang/Class;");
-			return global::Java.Lang.Object.GetObject<Java.Lang.Class> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<Java.Lang.Class> (JNIEnv.CallObjectMethod (Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate? cb_equals_Ljava_lang_Object_;
@@ -117,8 +117,7 @@ namespace Com.Belvitia.Api.Annotations {
 		{
 			global::Com.Belvitia.Api.Annotations.IBeta? __this = global::Java.Lang.Object.GetObject<global::Com.Belvitia.Api.Annotations.IBeta> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object? obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Equals (obj);
-			return __ret;
+			return __this.Equals (obj);
 		}
 #pragma warning restore 0169
 
@@ -130,8 +129,7 @@ namespace Com.Belvitia.Api.Annotations {
 			JValue* __args = stackalloc JValue [1];
 			// A null argument is passed to Java as a null reference.
 			__args [0] = new JValue (obj);
-			bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_equals_Ljava_lang_Object_, __args);
-			return __ret;
+			return JNIEnv.CallBooleanMethod (Handle, id_equals_Ljava_lang_Object_, __args);
 		}
 
 		static Delegate? cb_hashCode;
@@ -155,7 +153,7 @@ namespace Com.Belvitia.Api.Annotations {
 		{
 			if (id_hashCode == IntPtr.Zero)
 				id_hashCode = JNIEnv.GetMethodID (class_ref, "hashCode", "()I");
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_hashCode);
+			return JNIEnv.CallIntMethod (Handle, id_hashCode);
 		}
 
 		static Delegate? cb_toString;
@@ -181,7 +179,7 @@ namespace Com.Belvitia.Api.Annotations {
 			if (id_toString == IntPtr.Zero)
 				id_toString = JNIEnv.GetMethodID (class_ref, "toString", "()Ljava/lang/String;");
 			// The returned string reference is transferred and released after conversion.
-			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_toString), JniHandleOwnership.TransferLocalRef);
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_toString), JniHandleOwnership.TransferLocalRef);
 		}
 
 	}

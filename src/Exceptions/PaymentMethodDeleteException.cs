@@ -50,11 +50,11 @@ namespace Com.Belvitia.Api.Exceptions {
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 			// A null managed argument is passed to Java as a null reference rather than throwing
 			// here.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((paymentMethodNonce == null) ? IntPtr.Zero : ((global::Java.Lang.Object) paymentMethodNonce).Handle);
-			__args [1] = new global::Java.Interop.JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((paymentMethodNonce == null) ? IntPtr.Zero : paymentMethodNonce.Handle);
+			__args [1] = new global::Java.Interop.JniArgumentValue ((exception == null) ? IntPtr.Zero : exception.Handle);
 			// The signature string must match the registered constructor exactly or the Java
 			// constructor lookup fails at run time.
-			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/belvitia/api/models/PaymentMethodNonce;Ljava/lang/Exception;)V", ((object) this).GetType (), __args);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/belvitia/api/models/PaymentMethodNonce;Ljava/lang/Exception;)V", GetType (), __args);
 			// Takes ownership of the local reference, so it must not be deleted separately
 			// afterwards.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
