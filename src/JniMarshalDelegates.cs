@@ -1,10 +1,8 @@
 using System;
 
+// Each name spells its delegate's signature: the parameters, then after the last underscore the return type
+// (P a pointer, L a Java reference, I an int, Z a boolean, V void).
 internal delegate void _JniMarshal_PPI_V (IntPtr jnienv, IntPtr klass, int p0);
-/// <summary>
-/// The letter after the underscore is the return type, with V meaning void, so each name must match
-/// its delegate exactly or marshalling breaks.
-/// </summary>
 internal delegate void _JniMarshal_PPLII_V (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2);
 internal delegate void _JniMarshal_PPLI_V (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1);
 internal delegate void _JniMarshal_PPLLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
