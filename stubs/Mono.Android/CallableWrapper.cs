@@ -35,17 +35,17 @@ namespace Android.Runtime {
 			return peer == IntPtr.Zero ? null : GCHandle.FromIntPtr (peer).Target;
 		}
 
-		// Java called method name of interface type: its [Register] connector names the handler to call.
+		// Java called the method `name` of the interface `type`: its [Register] connector names the handler to call.
 		[UnmanagedCallersOnly]
 		static IntPtr Call (IntPtr jnienv, IntPtr klass, long peer, IntPtr type, IntPtr name, IntPtr proxy, IntPtr args)
 		{
 			try {
-				string t = JNIEnv.GetString (type, JniHandleOwnership.DoNotTransfer)!.Replace ('.', '/');
-				string n = JNIEnv.GetString (name, JniHandleOwnership.DoNotTransfer)!;
+				string typeName = JNIEnv.GetString (type, JniHandleOwnership.DoNotTransfer)!.Replace ('.', '/');
+				string methodName = JNIEnv.GetString (name, JniHandleOwnership.DoNotTransfer)!;
 				MethodInfo method = GCHandle.FromIntPtr ((IntPtr) peer).Target!.GetType ().GetInterfaces ()
-					.Where (i => i.GetCustomAttribute<RegisterAttribute> ()?.Name == t)
+					.Where (i => i.GetCustomAttribute<RegisterAttribute> ()?.Name == typeName)
 					.SelectMany (i => i.GetMethods ())
-					.First (m => m.GetCustomAttribute<RegisterAttribute> ()?.Name == n);
+					.First (m => m.GetCustomAttribute<RegisterAttribute> ()?.Name == methodName);
 				string [] connector = method.GetCustomAttribute<RegisterAttribute> ()!.Connector!.Split (':');
 				var handler = (Delegate) Type.GetType (connector [1], true)!.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke (null, null)!;
 				ParameterInfo [] parameters = handler.GetType ().GetMethod ("Invoke")!.GetParameters ();
